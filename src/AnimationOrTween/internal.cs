@@ -1,0 +1,20 @@
+namespace AnimationOrTween
+{
+	public enum Trigger
+	{
+		OnClick, OnHover, OnPress,
+		OnHoverTrue, OnHoverFalse,
+		OnPressTrue, OnPressFalse,
+		OnActivate, OnActivateTrue, OnActivateFalse,
+		OnDoubleClick, OnSelect, OnSelectTrue, OnSelectFalse,
+	}
+
+	/// <summary>
+	/// The values act as signs: Reverse is -1 and Forward is 1. DisableCondition uses the same
+	/// signs.
+	/// </summary>
+	public enum Direction { Reverse = -1, Toggle = 0, Forward = 1, }
+	public enum EnableCondition { DoNothing = 0, EnableThenPlay = 1, }
+	public enum DisableCondition { DisableAfterReverse = -1, DoNotDisable = 0,
+		DisableAfterForward = 1, }
+}
