@@ -1,0 +1,35 @@
+using UnityEngine;
+using static Escena;
+
+public class ControlTests {
+
+	[Fact]
+	public void cadaBotonGuardaSuPanelFijo(){
+		GameObject raiz = Ejemplo.Iniciar("Control", "variabilidad1", "basal2", "desaceleraciones3_", "desaceleraciones2_1");
+		Control control = raiz.GetComponents<Control>()[0];
+
+		Assert.Equal("PanelDiagnosticoAzul5", control.aux.gameObject.name);
+		Assert.True(control.botonVolver.activeSelf);
+		Assert.False(enPantalla(raiz, "PanelDiagnosticoAzul5"));
+	}
+
+	[Fact]
+	public void volverYReiniciarDeslizanLosPanelesDeLaHistoria(){
+		GameObject raiz = Ejemplo.Iniciar("Control", "variabilidad1", "basal1");
+		Control control = raiz.GetComponents<Control>()[0];
+		panel(raiz, "PanelLineaBasal").transform.position = new Vector3(-1000, 0, 0);
+
+		pulsar(raiz, "panelAnterior");
+		Assert.Equal(1000, panel(raiz, "PanelDesaceleraciones").transform.position.x);
+		Assert.Equal(0, panel(raiz, "PanelLineaBasal").transform.position.x);
+		Assert.True(control.botonVolver.activeSelf);
+
+		pulsar(raiz, "variabilidad4", "reiniciar");
+		Assert.Equal(1000, panel(raiz, "PanelLineaBasal").transform.position.x);
+		Assert.Equal(1000, panel(raiz, "PanelDiagnosticoAmarillo1").transform.position.x);
+		Assert.False(control.botonVolver.activeSelf);
+
+		pulsar(raiz, "variabilidad2", "panelAnterior");
+		Assert.False(control.botonReiniciar.activeSelf);
+	}
+}

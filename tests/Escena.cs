@@ -1,0 +1,38 @@
+using AnimationOrTween;
+using UnityEngine;
+
+// GameObject.Find y la consola son globales: las pruebas corren de a una.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+static class Escena {
+
+	public static GameObject panel(GameObject raiz, string nombre){
+		return raiz.transform.FindChild("Camera/Anchor/" + nombre).gameObject;
+	}
+
+	public static bool enPantalla(GameObject raiz, string nombre){
+		return panel(raiz, nombre).GetComponents<TweenPosition>()[0].direction == Direction.Forward;
+	}
+
+	public static string etiqueta(GameObject raiz, string nombre, string campo){
+		return panel(raiz, nombre).transform.FindChild(campo).gameObject.GetComponents<UILabel>()[0].text;
+	}
+
+	public static void pulsar(GameObject raiz, params string[] botones){
+		foreach (string boton in botones)
+			raiz.SendMessage(boton);
+	}
+
+	public static string salida(Action accion){
+		TextWriter antes = Console.Out;
+		StringWriter escrito = new StringWriter();
+		Console.SetOut(escrito);
+		try {
+			accion();
+		}
+		finally {
+			Console.SetOut(antes);
+		}
+		return escrito.ToString();
+	}
+}
