@@ -75,14 +75,18 @@ public static class Ejemplo {
 		}
 		GameObject raiz = Iniciar(args[0], args.Skip(1).ToArray());
 		foreach (string nombre in diagnosticos()){
-			GameObject p = raiz.transform.FindChild("Camera/Anchor/" + nombre).gameObject;
-			if (p.GetComponents<TweenPosition>()[0].direction != Direction.Forward)
+			if (!enPantalla(raiz, nombre))
 				continue;
 			Console.WriteLine(nombre);
-			foreach (Component script in p.GetComponents<Component>())
+			foreach (Component script in raiz.transform.FindChild("Camera/Anchor/" + nombre).gameObject.GetComponents<Component>())
 				foreach (FieldInfo campo in etiquetas(script))
 					Console.WriteLine("  " + campo.Name + ": " + ((UILabel)campo.GetValue(script)).text);
 		}
+	}
+
+	/// <summary>Un panel está en pantalla cuando su entrada se jugó hacia adelante la última vez.</summary>
+	public static bool enPantalla(GameObject raiz, string nombre){
+		return raiz.transform.FindChild("Camera/Anchor/" + nombre).gameObject.GetComponents<TweenPosition>()[0].direction == Direction.Forward;
 	}
 
 	static IEnumerable<FieldInfo> etiquetas(Component script){

@@ -1,5 +1,6 @@
 using UnityEngine;
 using static Escena;
+using static Ejemplo;
 
 public class Control2Tests {
 

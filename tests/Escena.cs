@@ -1,4 +1,3 @@
-using AnimationOrTween;
 using UnityEngine;
 
 // GameObject.Find y la consola son globales: las pruebas corren de a una.
@@ -8,10 +7,6 @@ static class Escena {
 
 	public static GameObject panel(GameObject raiz, string nombre){
 		return raiz.transform.FindChild("Camera/Anchor/" + nombre).gameObject;
-	}
-
-	public static bool enPantalla(GameObject raiz, string nombre){
-		return panel(raiz, nombre).GetComponents<TweenPosition>()[0].direction == Direction.Forward;
 	}
 
 	public static string etiqueta(GameObject raiz, string nombre, string campo){
