@@ -78,7 +78,7 @@ public static class Ejemplo {
 			if (!enPantalla(raiz, nombre))
 				continue;
 			Console.WriteLine(nombre);
-			foreach (Component script in raiz.transform.FindChild("Camera/Anchor/" + nombre).gameObject.GetComponents<Component>())
+			foreach (Component script in buscarPanel(raiz, nombre).GetComponents<Component>())
 				foreach (FieldInfo campo in etiquetas(script))
 					Console.WriteLine("  " + campo.Name + ": " + ((UILabel)campo.GetValue(script)).text);
 		}
@@ -86,7 +86,11 @@ public static class Ejemplo {
 
 	/// <summary>Un panel está en pantalla cuando su entrada se jugó hacia adelante la última vez.</summary>
 	public static bool enPantalla(GameObject raiz, string nombre){
-		return raiz.transform.FindChild("Camera/Anchor/" + nombre).gameObject.GetComponents<TweenPosition>()[0].direction == Direction.Forward;
+		return buscarPanel(raiz, nombre).GetComponents<TweenPosition>()[0].direction == Direction.Forward;
+	}
+
+	public static GameObject buscarPanel(GameObject raiz, string nombre){
+		return raiz.transform.FindChild("Camera/Anchor/" + nombre).gameObject;
 	}
 
 	static IEnumerable<FieldInfo> etiquetas(Component script){

@@ -5,7 +5,7 @@ public class DiagnosticoTests {
 
 	static GameObject setear(string panel, params int[] parametros){
 		GameObject raiz = Ejemplo.Armar("Control2");
-		Escena.panel(raiz, panel).SendMessage("setear", parametros);
+		Ejemplo.buscarPanel(raiz, panel).SendMessage("setear", parametros);
 		return raiz;
 	}
 
@@ -33,7 +33,7 @@ public class DiagnosticoTests {
 	[Fact]
 	public void unCodigoFueraDeSusCasosDejaElTexto(){
 		GameObject raiz = setear("PanelDiagnosticoNaranjo", 1, 2, 3, 0, 0, 0);
-		panel(raiz, "PanelDiagnosticoNaranjo").SendMessage("setear", new[] { 9, 9, 9, 0, 0, 0 });
+		Ejemplo.buscarPanel(raiz, "PanelDiagnosticoNaranjo").SendMessage("setear", new[] { 9, 9, 9, 0, 0, 0 });
 
 		Assert.Equal("Moderada", etiqueta(raiz, "PanelDiagnosticoNaranjo", "variabilidad"));
 		Assert.Equal("Normal", etiqueta(raiz, "PanelDiagnosticoNaranjo", "basal"));

@@ -5,12 +5,8 @@ using UnityEngine;
 
 static class Escena {
 
-	public static GameObject panel(GameObject raiz, string nombre){
-		return raiz.transform.FindChild("Camera/Anchor/" + nombre).gameObject;
-	}
-
 	public static string etiqueta(GameObject raiz, string nombre, string campo){
-		return panel(raiz, nombre).transform.FindChild(campo).gameObject.GetComponents<UILabel>()[0].text;
+		return Ejemplo.buscarPanel(raiz, nombre).transform.FindChild(campo).gameObject.GetComponents<UILabel>()[0].text;
 	}
 
 	public static void pulsar(GameObject raiz, params string[] botones){
