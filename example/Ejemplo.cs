@@ -61,11 +61,15 @@ public static class Ejemplo {
 	public static GameObject Iniciar(string control, params string[] botones){
 		GameObject raiz = Armar(control);
 		raiz.SendMessage("Start");
+		pulsar(raiz, botones);
+		return raiz;
+	}
+
+	public static void pulsar(GameObject raiz, params string[] botones){
 		foreach (string boton in botones){
 			Console.WriteLine("> " + boton);
 			raiz.SendMessage(boton);
 		}
-		return raiz;
 	}
 
 	static void Main(string[] args){

@@ -9,11 +9,6 @@ static class Escena {
 		return Ejemplo.buscarPanel(raiz, nombre).transform.FindChild(campo).gameObject.GetComponents<UILabel>()[0].text;
 	}
 
-	public static void pulsar(GameObject raiz, params string[] botones){
-		foreach (string boton in botones)
-			raiz.SendMessage(boton);
-	}
-
 	public static string salida(Action accion){
 		TextWriter antes = Console.Out;
 		StringWriter escrito = new StringWriter();
