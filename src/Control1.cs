@@ -54,11 +54,14 @@ public class Control1 : MonoBehaviour
       ren1 = (TweenPosition[])pantallas[pantallas.Count - 1];
       ren1[0].Play(false);
 
-      // Leaving PanelDesaceleraciones4 clears the fourth-level answer. evaluar then treats 0 as
-      // "not chosen yet" and shows that panel again instead of a stale diagnosis. No other level
-      // is cleared on back.
+      // Leaving PanelDesaceleraciones3 or PanelDesaceleraciones4 clears that level's answer.
+      // evaluar then treats 0 as "not chosen yet" and shows that panel again instead of a stale
+      // diagnosis. No other level is cleared on back.
       switch (ren1[0].gameObject.name)
       {
+          case "PanelDesaceleraciones3":
+            desaceleracion3 = 0;
+            break;
           case "PanelDesaceleraciones4":
             // Console trace only; has no effect on the flow.
             print("aqui");
@@ -235,6 +238,10 @@ public class Control1 : MonoBehaviour
                             case 5:
                                 switch (desaceleracion3)
                                 {
+                                    case 0:
+                                        panelSiguiente("PanelDesaceleraciones3");
+                                        break;
+
                                     case 1:
                                         panelSiguiente("PanelDiagnosticoAmarillo11");
                                         break;
@@ -349,6 +356,10 @@ public class Control1 : MonoBehaviour
                              case 5:
                                 switch (desaceleracion3)
                                 {
+                                    case 0:
+                                        panelSiguiente("PanelDesaceleraciones3");
+                                        break;
+
                                     case 1:
                                         panelSiguiente("PanelDiagnosticoAmarillo11");
                                         break;
@@ -463,6 +474,10 @@ public class Control1 : MonoBehaviour
                             case 5:
                                 switch (desaceleracion3)
                                 {
+                                    case 0:
+                                        panelSiguiente("PanelDesaceleraciones3");
+                                        break;
+
                                     case 1:
                                         panelSiguiente("PanelDiagnosticoAmarillo20");
                                         break;
@@ -680,6 +695,10 @@ public class Control1 : MonoBehaviour
                             case 5:
                                 switch (desaceleracion3)
                                 {
+                                    case 0:
+                                        panelSiguiente("PanelDesaceleraciones3");
+                                        break;
+
                                     case 1:
                                         panelSiguiente("PanelDiagnosticoNegro11");
                                         break;
@@ -793,8 +812,9 @@ public class Control1 : MonoBehaviour
     public void desaceleraciones1()
     {
       desaceleracion = 1;
-      // Deceleration 1, 2 and 5 are answered on this panel alone. Choices 3 and 4 open a follow-up
-      // panel, and evaluar runs only after it is answered.
+      // Deceleration 1 and 2 are answered on this panel alone, and 5 too for baseline 4; otherwise
+      // evaluar opens PanelDesaceleraciones3 for 5. Choices 3 and 4 open a follow-up panel, and
+      // evaluar runs only after it is answered.
       evaluar();
     }
 

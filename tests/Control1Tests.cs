@@ -29,6 +29,18 @@ public class Control1Tests {
 	}
 
 	[Fact]
+	public void prolongadaPreguntaElTercerNivelYVolverLoBorra(){
+		GameObject raiz = Ejemplo.Iniciar("Control1", "variabilidad1", "basal1", "desaceleraciones5");
+		Assert.Equal("PanelDesaceleraciones3", ultimo(raiz));
+
+		pulsar(raiz, "desaceleraciones32");
+		Assert.Equal("PanelDiagnosticoAmarillo12", ultimo(raiz));
+
+		pulsar(raiz, "panelAnterior", "panelAnterior", "desaceleraciones5");
+		Assert.Equal("PanelDesaceleraciones3", ultimo(raiz));
+	}
+
+	[Fact]
 	public void basalCuatroConTercerNivelTresNoPreguntaElCuarto(){
 		GameObject raiz = Ejemplo.Iniciar("Control1", "variabilidad1", "basal4", "desaceleraciones4", "desaceleraciones33");
 
