@@ -68,9 +68,12 @@ public class Control2 : MonoBehaviour {
 		panel[0].Play (false);
 		// Leaving one of these panels clears its answer. Without this, the next evaluar would
 		// reuse the old code and jump straight to a result instead of showing the question panel
-		// again.
+		// again, or send the old code along with another branch's result.
 		switch(panel[0].gameObject.name){
 
+			case "PanelDesaceleraciones2":
+				desaceleracion2 = 0;
+				break;
 			case "PanelDesaceleraciones3":
 				desaceleracion3 = 0;
 				break;
