@@ -31,7 +31,7 @@ public static class Ejemplo {
 		raiz.AddComponent<gotoURL>().miURL = "www.studio.example";
 		Transform ancla = hijo(hijo(raiz.transform, "Camera").transform, "Anchor").transform;
 
-		panel(ancla, panelInicial).transform.position = new Vector3(0, 0, 0);
+		panel(ancla, panelInicial).transform.localPosition = new Vector3(0, 0, 0);
 		foreach (string nombre in preguntas)
 			panel(ancla, nombre);
 		foreach (string nombre in diagnosticos()){
@@ -116,7 +116,7 @@ public static class Ejemplo {
 		TweenPosition salida = p.AddComponent<TweenPosition>();
 		salida.from = new Vector3(0, 0, 0);
 		salida.to = new Vector3(-1000, 0, 0);
-		p.transform.position = entrada.from;
+		p.transform.localPosition = entrada.from;
 		return p;
 	}
 

@@ -96,9 +96,9 @@ public class Control : MonoBehaviour
         Transform ren2 = aux[0].transform;
         aux[0].Reset();
         aux[1].Reset();
-        // Reset() alone rewinds the tween's timing. Writing 'from' into position makes the panel
-        // actually sit where a fresh slide-in expects it to start.
-        ren2.position =aux[0].from;
+        // Reset() alone rewinds the tween's timing. Writing 'from' into localPosition makes the
+        // panel actually sit where a fresh slide-in expects it to start.
+        ren2.localPosition =aux[0].from;
       }
       
       botonVolver.SetActive(false);

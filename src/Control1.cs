@@ -100,7 +100,7 @@ public class Control1 : MonoBehaviour
         Transform ren2 = aux[0].transform;
         aux[0].Reset();
         aux[1].Reset();
-        ren2.position =aux[0].from;
+        ren2.localPosition =aux[0].from;
       }
       
       botonVolver.SetActive(false);

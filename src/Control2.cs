@@ -113,11 +113,11 @@ public class Control2 : MonoBehaviour {
 		{
 			panel = (TweenPosition[])pantallas[i];
 			Transform x = panel[0].transform;
-			// Reset alone does not move the object, so the position is also set to the tween's
-			// from value. This lets the next Play(true) start from off-screen.
+			// Reset alone does not move the object, so the local position is also set to the
+			// tween's from value. This lets the next Play(true) start from off-screen.
 			panel[0].Reset();
 			panel[1].Reset();
-			x.position = panel[0].from;
+			x.localPosition = panel[0].from;
 		}
 
 		botonVolver.SetActive(false);

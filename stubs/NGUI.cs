@@ -1,5 +1,5 @@
 // Stand-in for NGUI, which can't be had here. Only the members that src/ and the example call;
-// tweens jump to their end at once, since no frames are drawn.
+// tweens move the local position and jump to their end at once, since no frames are drawn.
 using AnimationOrTween;
 using UnityEngine;
 
@@ -17,7 +17,7 @@ public class TweenPosition : MonoBehaviour
 	public void Play(bool forward)
 	{
 		direction = forward ? Direction.Forward : Direction.Reverse;
-		transform.position = forward ? to : from;
+		transform.localPosition = forward ? to : from;
 		print(gameObject.name + " " + direction);
 	}
 

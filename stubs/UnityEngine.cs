@@ -35,7 +35,7 @@ namespace UnityEngine
 	{
 		private Transform parentTransform;
 		private readonly List<Transform> children = new List<Transform>();
-		public Vector3 position;
+		public Vector3 localPosition;
 
 		public Transform parent
 		{

@@ -58,7 +58,7 @@ public class Control2Tests {
 
 		pulsar(raiz, "panelAnterior");
 		Assert.False(enPantalla(raiz, "PanelLineaBasal"));
-		Assert.Equal(0, buscarPanel(raiz, Ejemplo.panelInicial).transform.position.x);
+		Assert.Equal(0, buscarPanel(raiz, Ejemplo.panelInicial).transform.localPosition.x);
 		Assert.False(control.botonVolver.activeSelf);
 		Assert.False(control.botonReiniciar.activeSelf);
 	}
@@ -82,8 +82,8 @@ public class Control2Tests {
 		GameObject raiz = Ejemplo.Iniciar("Control2", "variabilidad1", "basal1", "desaceleraciones1", "reiniciar");
 
 		Assert.False(enPantalla(raiz, "PanelDiagnosticoAzul"));
-		Assert.Equal(0, buscarPanel(raiz, Ejemplo.panelInicial).transform.position.x);
-		Assert.Equal(1000, buscarPanel(raiz, "PanelLineaBasal").transform.position.x);
+		Assert.Equal(0, buscarPanel(raiz, Ejemplo.panelInicial).transform.localPosition.x);
+		Assert.Equal(1000, buscarPanel(raiz, "PanelLineaBasal").transform.localPosition.x);
 		Assert.False(raiz.GetComponents<Control2>()[0].botonVolver.activeSelf);
 
 		pulsar(raiz, "desaceleraciones1");

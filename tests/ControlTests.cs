@@ -18,16 +18,16 @@ public class ControlTests {
 	public void volverYReiniciarDeslizanLosPanelesDeLaHistoria(){
 		GameObject raiz = Ejemplo.Iniciar("Control", "variabilidad1", "basal1");
 		Control control = raiz.GetComponents<Control>()[0];
-		buscarPanel(raiz, "PanelLineaBasal").transform.position = new Vector3(-1000, 0, 0);
+		buscarPanel(raiz, "PanelLineaBasal").transform.localPosition = new Vector3(-1000, 0, 0);
 
 		pulsar(raiz, "panelAnterior");
-		Assert.Equal(1000, buscarPanel(raiz, "PanelDesaceleraciones").transform.position.x);
-		Assert.Equal(0, buscarPanel(raiz, "PanelLineaBasal").transform.position.x);
+		Assert.Equal(1000, buscarPanel(raiz, "PanelDesaceleraciones").transform.localPosition.x);
+		Assert.Equal(0, buscarPanel(raiz, "PanelLineaBasal").transform.localPosition.x);
 		Assert.True(control.botonVolver.activeSelf);
 
 		pulsar(raiz, "variabilidad4", "reiniciar");
-		Assert.Equal(1000, buscarPanel(raiz, "PanelLineaBasal").transform.position.x);
-		Assert.Equal(1000, buscarPanel(raiz, "PanelDiagnosticoAmarillo1").transform.position.x);
+		Assert.Equal(1000, buscarPanel(raiz, "PanelLineaBasal").transform.localPosition.x);
+		Assert.Equal(1000, buscarPanel(raiz, "PanelDiagnosticoAmarillo1").transform.localPosition.x);
 		Assert.False(control.botonVolver.activeSelf);
 
 		pulsar(raiz, "variabilidad2", "panelAnterior");
