@@ -61,12 +61,12 @@ public class Control : MonoBehaviour
     /// </summary>
     public void panelAnterior()
     {
-      TweenPosition[] ren1;
-      ren1 = (TweenPosition[])pantallas[pantallas.Count - 1];
-      ren1[0].Play(false);
+      TweenPosition[] panel;
+      panel = (TweenPosition[])pantallas[pantallas.Count - 1];
+      panel[0].Play(false);
       pantallas.RemoveAt(pantallas.Count - 1);
-      ren1 = (TweenPosition[])pantallas[pantallas.Count - 1];
-      ren1[1].Play(false);
+      panel = (TweenPosition[])pantallas[pantallas.Count - 1];
+      panel[1].Play(false);
       // Once only the initial panel remains there is nothing to go back to, so both navigation
       // buttons are hidden.
       if (pantallas.Count <= 1)
@@ -82,23 +82,22 @@ public class Control : MonoBehaviour
     /// </summary>
     public void reiniciar()
     {
-      TweenPosition[] ren1;
-      ren1 = (TweenPosition[])pantallas[pantallas.Count - 1];
-      ren1[0].Play(false);
-      ren1 = (TweenPosition[])pantallas[0];
-      ren1[1].Play(false);
+      TweenPosition[] panel;
+      panel = (TweenPosition[])pantallas[pantallas.Count - 1];
+      panel[0].Play(false);
+      panel = (TweenPosition[])pantallas[0];
+      panel[1].Play(false);
 
       // Skips index 0 (the initial panel, animated above) and the last entry (animated out above).
       // For example, with 4 entries only indices 1 and 2 are reset.
       for(int i=1; i<pantallas.Count-1; i++)
       {
-        TweenPosition[] aux = (TweenPosition[])pantallas[i];
-        Transform ren2 = aux[0].transform;
-        aux[0].Reset();
-        aux[1].Reset();
+        panel = (TweenPosition[])pantallas[i];
+        panel[0].Reset();
+        panel[1].Reset();
         // Reset() alone rewinds the tween's timing. Writing 'from' into localPosition makes the
         // panel actually sit where a fresh slide-in expects it to start.
-        ren2.localPosition =aux[0].from;
+        panel[0].transform.localPosition =panel[0].from;
       }
       
       botonVolver.SetActive(false);

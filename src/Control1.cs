@@ -39,25 +39,25 @@ public class Control1 : MonoBehaviour
     {
       aux = this.transform.FindChild("Camera/Anchor/" + nombre);
       pantallas.Add(this.transform.FindChild("Camera/Anchor/" + nombre).gameObject.GetComponents<TweenPosition>());
-      TweenPosition[] ren1;
+      TweenPosition[] panel;
       // Reads back the entry just pushed, so index 0 is the new panel's slide-in tween. It is
       // played forward here.
-      ren1 = (TweenPosition[])pantallas[pantallas.Count - 1];
-      ren1[0].Play(true);
+      panel = (TweenPosition[])pantallas[pantallas.Count - 1];
+      panel[0].Play(true);
       botonVolver.SetActive(true);
       botonReiniciar.SetActive(true);
     }
 
     public void panelAnterior()
     {
-      TweenPosition[] ren1;
-      ren1 = (TweenPosition[])pantallas[pantallas.Count - 1];
-      ren1[0].Play(false);
+      TweenPosition[] panel;
+      panel = (TweenPosition[])pantallas[pantallas.Count - 1];
+      panel[0].Play(false);
 
       // Leaving PanelDesaceleraciones3 or PanelDesaceleraciones4 clears that level's answer.
       // evaluar then treats 0 as "not chosen yet" and shows that panel again instead of a stale
       // diagnosis. No other level is cleared on back.
-      switch (ren1[0].gameObject.name)
+      switch (panel[0].gameObject.name)
       {
           case "PanelDesaceleraciones3":
             desaceleracion3 = 0;
@@ -72,8 +72,8 @@ public class Control1 : MonoBehaviour
 
       // Popping must happen after the switch, which still needs the name of the panel being left.
       pantallas.RemoveAt(pantallas.Count - 1);
-      ren1 = (TweenPosition[])pantallas[pantallas.Count - 1];
-      ren1[1].Play(false);
+      panel = (TweenPosition[])pantallas[pantallas.Count - 1];
+      panel[1].Play(false);
       if (pantallas.Count <= 1)
       {
         botonVolver.SetActive(false);
@@ -88,19 +88,18 @@ public class Control1 : MonoBehaviour
     /// </summary>
     public void reiniciar()
     {
-      TweenPosition[] ren1;
-      ren1 = (TweenPosition[])pantallas[pantallas.Count - 1];
-      ren1[0].Play(false);
-      ren1 = (TweenPosition[])pantallas[0];
-      ren1[1].Play(false);
+      TweenPosition[] panel;
+      panel = (TweenPosition[])pantallas[pantallas.Count - 1];
+      panel[0].Play(false);
+      panel = (TweenPosition[])pantallas[0];
+      panel[1].Play(false);
 
       for(int i=1; i<pantallas.Count-1; i++)
       {
-        TweenPosition[] aux = (TweenPosition[])pantallas[i];
-        Transform ren2 = aux[0].transform;
-        aux[0].Reset();
-        aux[1].Reset();
-        ren2.localPosition =aux[0].from;
+        panel = (TweenPosition[])pantallas[i];
+        panel[0].Reset();
+        panel[1].Reset();
+        panel[0].transform.localPosition =panel[0].from;
       }
       
       botonVolver.SetActive(false);

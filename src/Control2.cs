@@ -112,12 +112,11 @@ public class Control2 : MonoBehaviour {
 		for (int i= 1; i<pantallas.Count-1; i++)
 		{
 			panel = (TweenPosition[])pantallas[i];
-			Transform x = panel[0].transform;
 			// Reset alone does not move the object, so the local position is also set to the
 			// tween's from value. This lets the next Play(true) start from off-screen.
 			panel[0].Reset();
 			panel[1].Reset();
-			x.localPosition = panel[0].from;
+			panel[0].transform.localPosition = panel[0].from;
 		}
 
 		botonVolver.SetActive(false);
